@@ -1,6 +1,6 @@
 using System.Runtime;
 using System.Web.Http;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Web;
 
 namespace BxServiceBrokerWebAPIBase
